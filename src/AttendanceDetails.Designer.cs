@@ -1,10 +1,410 @@
 public partial class AttendanceDetails : global::System.Data.DataSet {
+
+    private EmployeeAttendanceDataTable tableEmployeeAttendance;
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    public AttendanceDetails() {
+        this.InitClass();
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    protected AttendanceDetails(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+            base(info, context, false) {
+        this.InitClass();
+        this.GetSerializationData(info, context);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    public EmployeeAttendanceDataTable EmployeeAttendance {
+        get {
+            return this.tableEmployeeAttendance;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    public override global::System.Data.DataSet Clone() {
+        AttendanceDetails cln = ((AttendanceDetails)(base.Clone()));
+        cln.InitVars();
+        return cln;
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+        global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+        this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+        stream.Position = 0;
+        return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    internal void InitVars() {
+        this.tableEmployeeAttendance = ((EmployeeAttendanceDataTable)(base.Tables["EmployeeAttendance"]));
+        if ((this.tableEmployeeAttendance != null)) {
+            this.tableEmployeeAttendance.InitVars();
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    private void InitClass() {
+        this.DataSetName = "AttendanceDetails";
+        this.tableEmployeeAttendance = new EmployeeAttendanceDataTable();
+        base.Tables.Add(this.tableEmployeeAttendance);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+    public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+        AttendanceDetails ds = new AttendanceDetails();
+        global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+        global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+        global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+        any.Namespace = ds.Namespace;
+        sequence.Items.Add(any);
+        type.Particle = sequence;
+        xs.Add(ds.GetSchemaSerializable());
+        return type;
+    }
     
     /// <summary>
     ///Represents the strongly named DataTable class.
     ///</summary>
     public partial class EmployeeAttendanceDataTable : global::System.Data.TypedTableBase<EmployeeAttendanceRow> {
 
+        private global::System.Data.DataColumn columnEmployeeId;
+        private global::System.Data.DataColumn columnEmployeeCode;
+        private global::System.Data.DataColumn columnEmployeeName;
+        private global::System.Data.DataColumn columnDepartment;
+        private global::System.Data.DataColumn columnCompany;
+        private global::System.Data.DataColumn column1;
+        private global::System.Data.DataColumn column2;
+        private global::System.Data.DataColumn column3;
+        private global::System.Data.DataColumn column4;
+        private global::System.Data.DataColumn column5;
+        private global::System.Data.DataColumn column6;
+        private global::System.Data.DataColumn column7;
+        private global::System.Data.DataColumn column8;
+        private global::System.Data.DataColumn column9;
+        private global::System.Data.DataColumn column10;
+        private global::System.Data.DataColumn column11;
+        private global::System.Data.DataColumn column12;
+        private global::System.Data.DataColumn column13;
+        private global::System.Data.DataColumn column14;
+        private global::System.Data.DataColumn column15;
+        private global::System.Data.DataColumn column16;
+        private global::System.Data.DataColumn column17;
+        private global::System.Data.DataColumn column18;
+        private global::System.Data.DataColumn column19;
+        private global::System.Data.DataColumn column20;
+        private global::System.Data.DataColumn column21;
+        private global::System.Data.DataColumn column22;
+        private global::System.Data.DataColumn column23;
+        private global::System.Data.DataColumn column24;
+        private global::System.Data.DataColumn column25;
+        private global::System.Data.DataColumn column26;
+        private global::System.Data.DataColumn column27;
+        private global::System.Data.DataColumn column28;
+        private global::System.Data.DataColumn column29;
+        private global::System.Data.DataColumn column30;
+        private global::System.Data.DataColumn column31;
+        private global::System.Data.DataColumn column1d1;
+        private global::System.Data.DataColumn column2d1;
+        private global::System.Data.DataColumn column3d1;
+        private global::System.Data.DataColumn column4d1;
+        private global::System.Data.DataColumn column5d1;
+        private global::System.Data.DataColumn column6d1;
+        private global::System.Data.DataColumn column7d1;
+        private global::System.Data.DataColumn column8d1;
+        private global::System.Data.DataColumn column9d1;
+        private global::System.Data.DataColumn column10d1;
+        private global::System.Data.DataColumn column11d1;
+        private global::System.Data.DataColumn column12d1;
+        private global::System.Data.DataColumn column13d1;
+        private global::System.Data.DataColumn column14d1;
+        private global::System.Data.DataColumn column15d1;
+        private global::System.Data.DataColumn column16d1;
+        private global::System.Data.DataColumn column17d1;
+        private global::System.Data.DataColumn column18d1;
+        private global::System.Data.DataColumn column19d1;
+        private global::System.Data.DataColumn column20d1;
+        private global::System.Data.DataColumn column21d1;
+        private global::System.Data.DataColumn column22d1;
+        private global::System.Data.DataColumn column23d1;
+        private global::System.Data.DataColumn column24d1;
+        private global::System.Data.DataColumn column25d1;
+        private global::System.Data.DataColumn column26d1;
+        private global::System.Data.DataColumn column27d1;
+        private global::System.Data.DataColumn column28d1;
+        private global::System.Data.DataColumn column29d1;
+        private global::System.Data.DataColumn column30d1;
+        private global::System.Data.DataColumn column31d1;
+        private global::System.Data.DataColumn column1d2;
+        private global::System.Data.DataColumn column2d2;
+        private global::System.Data.DataColumn column3d2;
+        private global::System.Data.DataColumn column4d2;
+        private global::System.Data.DataColumn column5d2;
+        private global::System.Data.DataColumn column6d2;
+        private global::System.Data.DataColumn column7d2;
+        private global::System.Data.DataColumn column8d2;
+        private global::System.Data.DataColumn column9d2;
+        private global::System.Data.DataColumn column10d2;
+        private global::System.Data.DataColumn column11d2;
+        private global::System.Data.DataColumn column12d2;
+        private global::System.Data.DataColumn column13d2;
+        private global::System.Data.DataColumn column14d2;
+        private global::System.Data.DataColumn column15d2;
+        private global::System.Data.DataColumn column16d2;
+        private global::System.Data.DataColumn column31d6;
+        private global::System.Data.DataColumn column30d6;
+        private global::System.Data.DataColumn column29d6;
+        private global::System.Data.DataColumn column28d6;
+        private global::System.Data.DataColumn column27d6;
+        private global::System.Data.DataColumn column26d6;
+        private global::System.Data.DataColumn column25d6;
+        private global::System.Data.DataColumn column23d6;
+        private global::System.Data.DataColumn column24d6;
+        private global::System.Data.DataColumn column22d6;
+        private global::System.Data.DataColumn column21d6;
+        private global::System.Data.DataColumn column20d6;
+        private global::System.Data.DataColumn column19d6;
+        private global::System.Data.DataColumn column18d6;
+        private global::System.Data.DataColumn column17d6;
+        private global::System.Data.DataColumn column16d6;
+        private global::System.Data.DataColumn column15d6;
+        private global::System.Data.DataColumn column14d6;
+        private global::System.Data.DataColumn column13d6;
+        private global::System.Data.DataColumn column12d6;
+        private global::System.Data.DataColumn column11d6;
+        private global::System.Data.DataColumn column10d6;
+        private global::System.Data.DataColumn column9d6;
+        private global::System.Data.DataColumn column8d6;
+        private global::System.Data.DataColumn column7d6;
+        private global::System.Data.DataColumn column6d6;
+        private global::System.Data.DataColumn column5d6;
+        private global::System.Data.DataColumn column4d6;
+        private global::System.Data.DataColumn column3d6;
+        private global::System.Data.DataColumn column2d6;
+        private global::System.Data.DataColumn column1d6;
+        private global::System.Data.DataColumn column31d5;
+        private global::System.Data.DataColumn column30d5;
+        private global::System.Data.DataColumn column29d5;
+        private global::System.Data.DataColumn column28d5;
+        private global::System.Data.DataColumn column27d5;
+        private global::System.Data.DataColumn column26d5;
+        private global::System.Data.DataColumn column25d5;
+        private global::System.Data.DataColumn column24d5;
+        private global::System.Data.DataColumn column23d5;
+        private global::System.Data.DataColumn column22d5;
+        private global::System.Data.DataColumn column21d5;
+        private global::System.Data.DataColumn column20d5;
+        private global::System.Data.DataColumn column19d5;
+        private global::System.Data.DataColumn column18d5;
+        private global::System.Data.DataColumn column17d5;
+        private global::System.Data.DataColumn column16d5;
+        private global::System.Data.DataColumn column15d5;
+        private global::System.Data.DataColumn column14d5;
+        private global::System.Data.DataColumn column13d5;
+        private global::System.Data.DataColumn column12d5;
+        private global::System.Data.DataColumn column11d5;
+        private global::System.Data.DataColumn column10d5;
+        private global::System.Data.DataColumn column9d5;
+        private global::System.Data.DataColumn column8d5;
+        private global::System.Data.DataColumn column7d5;
+        private global::System.Data.DataColumn column6d5;
+        private global::System.Data.DataColumn column5d5;
+        private global::System.Data.DataColumn column4d5;
+        private global::System.Data.DataColumn column3d5;
+        private global::System.Data.DataColumn column2d5;
+        private global::System.Data.DataColumn column1d5;
+        private global::System.Data.DataColumn column31d3;
+        private global::System.Data.DataColumn column30d3;
+        private global::System.Data.DataColumn column29d3;
+        private global::System.Data.DataColumn column28d3;
+        private global::System.Data.DataColumn column27d3;
+        private global::System.Data.DataColumn column26d3;
+        private global::System.Data.DataColumn column25d3;
+        private global::System.Data.DataColumn column24d3;
+        private global::System.Data.DataColumn column23d3;
+        private global::System.Data.DataColumn column22d3;
+        private global::System.Data.DataColumn column21d3;
+        private global::System.Data.DataColumn column20d3;
+        private global::System.Data.DataColumn column19d3;
+        private global::System.Data.DataColumn column18d3;
+        private global::System.Data.DataColumn column17d3;
+        private global::System.Data.DataColumn column16d3;
+        private global::System.Data.DataColumn column15d3;
+        private global::System.Data.DataColumn column14d3;
+        private global::System.Data.DataColumn column13d3;
+        private global::System.Data.DataColumn column12d3;
+        private global::System.Data.DataColumn column11d3;
+        private global::System.Data.DataColumn column10d3;
+        private global::System.Data.DataColumn column9d3;
+        private global::System.Data.DataColumn column8d3;
+        private global::System.Data.DataColumn column7d3;
+        private global::System.Data.DataColumn column6d3;
+        private global::System.Data.DataColumn column5d3;
+        private global::System.Data.DataColumn column4d3;
+        private global::System.Data.DataColumn column3d3;
+        private global::System.Data.DataColumn column2d3;
+        private global::System.Data.DataColumn column1d3;
+        private global::System.Data.DataColumn column28d4;
+        private global::System.Data.DataColumn column31d4;
+        private global::System.Data.DataColumn column30d4;
+        private global::System.Data.DataColumn column29d4;
+        private global::System.Data.DataColumn column27d4;
+        private global::System.Data.DataColumn column26d4;
+        private global::System.Data.DataColumn column25d4;
+        private global::System.Data.DataColumn column24d4;
+        private global::System.Data.DataColumn column23d4;
+        private global::System.Data.DataColumn column22d4;
+        private global::System.Data.DataColumn column21d4;
+        private global::System.Data.DataColumn column20d4;
+        private global::System.Data.DataColumn column19d4;
+        private global::System.Data.DataColumn column18d4;
+        private global::System.Data.DataColumn column17d4;
+        private global::System.Data.DataColumn column16d4;
+        private global::System.Data.DataColumn column15d4;
+        private global::System.Data.DataColumn column14d4;
+        private global::System.Data.DataColumn column13d4;
+        private global::System.Data.DataColumn column12d4;
+        private global::System.Data.DataColumn column11d4;
+        private global::System.Data.DataColumn column10d4;
+        private global::System.Data.DataColumn column9d4;
+        private global::System.Data.DataColumn column8d4;
+        private global::System.Data.DataColumn column7d4;
+        private global::System.Data.DataColumn column6d4;
+        private global::System.Data.DataColumn column5d4;
+        private global::System.Data.DataColumn column4d4;
+        private global::System.Data.DataColumn column3d4;
+        private global::System.Data.DataColumn column2d4;
+        private global::System.Data.DataColumn column1d4;
+        private global::System.Data.DataColumn column31d2;
+        private global::System.Data.DataColumn column30d2;
+        private global::System.Data.DataColumn column29d2;
+        private global::System.Data.DataColumn column28d2;
+        private global::System.Data.DataColumn column27d2;
+        private global::System.Data.DataColumn column26d2;
+        private global::System.Data.DataColumn column25d2;
+        private global::System.Data.DataColumn column24d2;
+        private global::System.Data.DataColumn column23d2;
+        private global::System.Data.DataColumn column22d2;
+        private global::System.Data.DataColumn column21d2;
+        private global::System.Data.DataColumn column20d2;
+        private global::System.Data.DataColumn column19d2;
+        private global::System.Data.DataColumn column18d2;
+        private global::System.Data.DataColumn column1d7;
+        private global::System.Data.DataColumn column2d7;
+        private global::System.Data.DataColumn column3d7;
+        private global::System.Data.DataColumn column4d7;
+        private global::System.Data.DataColumn column5d7;
+        private global::System.Data.DataColumn column6d7;
+        private global::System.Data.DataColumn column7d7;
+        private global::System.Data.DataColumn column8d7;
+        private global::System.Data.DataColumn column9d7;
+        private global::System.Data.DataColumn column10d7;
+        private global::System.Data.DataColumn column11d7;
+        private global::System.Data.DataColumn column12d7;
+        private global::System.Data.DataColumn column13d7;
+        private global::System.Data.DataColumn column14d7;
+        private global::System.Data.DataColumn column15d7;
+        private global::System.Data.DataColumn column16d7;
+        private global::System.Data.DataColumn column17d7;
+        private global::System.Data.DataColumn column18d7;
+        private global::System.Data.DataColumn column19d7;
+        private global::System.Data.DataColumn column20d7;
+        private global::System.Data.DataColumn column21d7;
+        private global::System.Data.DataColumn column22d7;
+        private global::System.Data.DataColumn column23d7;
+        private global::System.Data.DataColumn column24d7;
+        private global::System.Data.DataColumn column27d7;
+        private global::System.Data.DataColumn column26d7;
+        private global::System.Data.DataColumn column25d7;
+        private global::System.Data.DataColumn column28d7;
+        private global::System.Data.DataColumn column30d7;
+        private global::System.Data.DataColumn column29d7;
+        private global::System.Data.DataColumn column31d7;
+        private global::System.Data.DataColumn column17d2;
+        private global::System.Data.DataColumn columnPresentDays;
+        private global::System.Data.DataColumn columnAbsentDays;
+        private global::System.Data.DataColumn columnHolidays;
+        private global::System.Data.DataColumn columnWeeklyOff;
+        private global::System.Data.DataColumn columnLeaveDays;
+        private global::System.Data.DataColumn columnWeeklyOffPresent;
+        private global::System.Data.DataColumn columnHolidayPresent;
+        private global::System.Data.DataColumn columnLogRecords;
+        private global::System.Data.DataColumn columnCL;
+        private global::System.Data.DataColumn columnSL;
+        private global::System.Data.DataColumn columnPL;
+        private global::System.Data.DataColumn columnOtherLeave;
+        private global::System.Data.DataColumn columnSex;
+        private global::System.Data.DataColumn columnAge;
+        private global::System.Data.DataColumn columnShiftBeginTime;
+        private global::System.Data.DataColumn columnShiftEndTime;
+        private global::System.Data.DataColumn columnLeaveBalance;
+        private global::System.Data.DataColumn columnLeaveTaken;
+        private global::System.Data.DataColumn columnBreakBeginTime;
+        private global::System.Data.DataColumn columnBreakEndTime;
+        private global::System.Data.DataColumn columnBreakDuration;
+        private global::System.Data.DataColumn columnTotalWeekendHours;
+        private global::System.Data.DataColumn columnDaysOnWhichWeekEndWorked;
+        private global::System.Data.DataColumn columnDesignation;
+        private global::System.Data.DataColumn columnMonthName;
+        private global::System.Data.DataColumn columnDOJ;
+        private global::System.Data.DataColumn columnGrade;
+        private global::System.Data.DataColumn columnTeam;
+        private global::System.Data.DataColumn columnLocation;
+        private global::System.Data.DataColumn columnCategory;
+        private global::System.Data.DataColumn columnEmployementType;
+        private global::System.Data.DataColumn columnPayDays;
+        private global::System.Data.DataColumn columnLateBy;
+        private global::System.Data.DataColumn columnEarlyBy;
+        private global::System.Data.DataColumn columnTotalDays;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public EmployeeAttendanceDataTable() {
+            this.TableName = "EmployeeAttendance";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected EmployeeAttendanceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context) {
+            this.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+            return new EmployeeAttendanceRow(builder);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            AttendanceDetails ds = new AttendanceDetails();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            sequence.Items.Add(any2);
+            type.Particle = sequence;
+            xs.Add(ds.GetSchemaSerializable());
+            return type;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         internal void InitVars() {
@@ -296,6 +696,18 @@ public partial class AttendanceDetails : global::System.Data.DataSet {
             this.columnLateBy = base.Columns["LateBy"];
             this.columnEarlyBy = base.Columns["EarlyBy"];
             this.columnTotalDays = base.Columns["TotalDays"];
+        }
+    }
+    
+    /// <summary>
+    ///Represents strongly named DataRow class.
+    ///</summary>
+    public partial class EmployeeAttendanceRow : global::System.Data.DataRow {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal EmployeeAttendanceRow(global::System.Data.DataRowBuilder rb) : 
+                base(rb) {
         }
     }
 }
