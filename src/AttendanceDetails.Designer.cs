@@ -13,6 +13,7 @@ public partial class AttendanceDetails : global::System.Data.DataSet {
     protected AttendanceDetails(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
             base(info, context, false) {
         this.InitClass();
+        this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(((string)(info.GetValue("XmlSchema", typeof(string)))))));
         this.GetSerializationData(info, context);
     }
     

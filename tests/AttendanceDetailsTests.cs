@@ -100,6 +100,12 @@ public class AttendanceDetailsTests {
         AssertOwnTable(back);
         AssertTwoEmployees(back.EmployeeAttendance);
 
+        AttendanceDetails named = TwoEmployees();
+        named.Namespace = "urn:attendance";
+        back = BinaryRoundTrip(named);
+        Assert.Equal("urn:attendance", back.Namespace);
+        AssertTwoEmployees(back.EmployeeAttendance);
+
         AttendanceDetails.EmployeeAttendanceDataTable table = BinaryRoundTrip(TwoEmployees().EmployeeAttendance);
         Assert.Equal("EmployeeAttendance", table.TableName);
         AssertTwoEmployees(table);
